@@ -24,11 +24,9 @@ namespace Serialinp.My {
 
         public static MySettings Default {
             get {
-                if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj) {
-                        if ((addedHandler == false)) {
+                if (!addedHandler) {
+                    lock (addedHandlerLockObject) {
+                        if (!addedHandler) {
                             My.MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
